@@ -1,0 +1,42 @@
+using System;
+using System.Windows.Forms;
+
+namespace MT0491
+{
+    public partial class FrmMT0491_変更 : Form
+    {
+        public FrmMT0491_変更()
+        {
+            // Handlers are attached before InitializeComponent, so they run ahead of any the
+            // designer adds for the same events; Load still fires later, when the form is first
+            // shown.
+            this.Load += new System.EventHandler(this.FrmMT0391_変更_Load);
+            this.Shown += new System.EventHandler(this.FrmMT0391_変更_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmMT0391_変更_KeyDown);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FrmMT0391_KeyUp);
+
+            //この呼び出しはデザイナで必要です。 
+            InitializeComponent();
+        }
+
+        /// <summary> 
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary> 
+        [System.Diagnostics.DebuggerNonUserCode]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && (components != null))
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                // In finally so base cleanup still runs if disposing components throws.
+                base.Dispose(disposing);
+            }
+        }
+    }
+}
