@@ -19,6 +19,40 @@ namespace MT0491
             InitializeComponent();
         }
 
+        private void FrmMT0391_変更_Load(object sender, EventArgs e)
+        {
+            ChkSyobetu_CheckedChanged(ChkSyobetu, EventArgs.Empty);
+        }
+
+        private void FrmMT0391_変更_Shown(object sender, EventArgs e)
+        {
+            txtName.Focus();
+        }
+
+        private void FrmMT0391_変更_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter で次の項目へ、Shift+Enter で前の項目へ移動します。
+            if (e.KeyCode == Keys.Enter)
+            {
+                SelectNextControl(ActiveControl, !e.Shift, true, true, true);
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        private void FrmMT0391_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                Close();
+            }
+        }
+
+        // 種別名は種別がチェックされている間だけ入力できます。
+        private void ChkSyobetu_CheckedChanged(object sender, EventArgs e)
+        {
+            txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
+        }
+
         /// <summary> 
         /// 使用中のリソースをすべてクリーンアップします。
         /// </summary> 
