@@ -10,26 +10,26 @@ namespace MT0491
             // Handlers are attached before InitializeComponent, so they run ahead of any the
             // designer adds for the same events; Load still fires later, when the form is first
             // shown.
-            this.Load += new System.EventHandler(this.FrmMT0391_変更_Load);
-            this.Shown += new System.EventHandler(this.FrmMT0391_変更_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmMT0391_変更_KeyDown);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FrmMT0391_KeyUp);
+            this.Load += new System.EventHandler(this.FrmMT0491_変更_Load);
+            this.Shown += new System.EventHandler(this.FrmMT0491_変更_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmMT0491_変更_KeyDown);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FrmMT0491_変更_KeyUp);
 
             //この呼び出しはデザイナで必要です。 
             InitializeComponent();
         }
 
-        private void FrmMT0391_変更_Load(object sender, EventArgs e)
+        private void FrmMT0491_変更_Load(object sender, EventArgs e)
         {
             ChkSyobetu_CheckedChanged(ChkSyobetu, EventArgs.Empty);
         }
 
-        private void FrmMT0391_変更_Shown(object sender, EventArgs e)
+        private void FrmMT0491_変更_Shown(object sender, EventArgs e)
         {
             txtName.Focus();
         }
 
-        private void FrmMT0391_変更_KeyDown(object sender, KeyEventArgs e)
+        private void FrmMT0491_変更_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter で次の項目へ、Shift+Enter で前の項目へ移動します。
             if (e.KeyCode == Keys.Enter)
@@ -39,7 +39,7 @@ namespace MT0491
             }
         }
 
-        private void FrmMT0391_KeyUp(object sender, KeyEventArgs e)
+        private void FrmMT0491_変更_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
