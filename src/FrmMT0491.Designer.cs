@@ -50,7 +50,7 @@ namespace MT0491
 			this.ChkM27 = Cell(new System.Windows.Forms.CheckBox(), "ChkM27", 27, 2);
 			this.TxtC28 = Cell(new NnsTextBox.NnsTextBox(), "TxtC28", 28, 0);
 			this.ChkT28 = Cell(new System.Windows.Forms.CheckBox(), "ChkT28", 28, 1);
-			this.CheckBox28 = Cell(new System.Windows.Forms.CheckBox(), "CheckBox28", 28, 2);
+			this.ChkM28 = Cell(new System.Windows.Forms.CheckBox(), "ChkM28", 28, 2);
 			this.TxtC29 = Cell(new NnsTextBox.NnsTextBox(), "TxtC29", 29, 0);
 			this.ChkT29 = Cell(new System.Windows.Forms.CheckBox(), "ChkT29", 29, 1);
 			this.ChkM29 = Cell(new System.Windows.Forms.CheckBox(), "ChkM29", 29, 2);
@@ -245,13 +245,13 @@ namespace MT0491
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _ChkT29 = value; }
 		}
-		internal virtual System.Windows.Forms.CheckBox CheckBox28
+		internal virtual System.Windows.Forms.CheckBox ChkM28
 		{
 			[System.Diagnostics.DebuggerNonUserCode()]
-			get { return _CheckBox28; }
+			get { return _ChkM28; }
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { _CheckBox28 = value; }
+			set { _ChkM28 = value; }
 		}
 		internal virtual System.Windows.Forms.CheckBox ChkT28
 		{
@@ -819,7 +819,7 @@ namespace MT0491
 			_ChkT51, _ChkT52, _ChkT53, _ChkT54, _ChkT55, _ChkT56, _ChkT57, _ChkT58, _ChkT59, _ChkT60,
 			_ChkT62, _ChkT63, _ChkT64, _ChkT65, _ChkT66, _ChkT67, _ChkT68, _ChkT69, _ChkT70,
 			_ChkT71, _ChkT72, _ChkT73, _ChkT74, _ChkT75, _ChkT76, _ChkT77, _ChkT78, _ChkT79, _ChkT80;
-		private System.Windows.Forms.CheckBox _ChkM22, _ChkM23, _ChkM24, _ChkM25, _ChkM26, _ChkM27, _CheckBox28, _ChkM29, _ChkM30, _ChkM31,
+		private System.Windows.Forms.CheckBox _ChkM22, _ChkM23, _ChkM24, _ChkM25, _ChkM26, _ChkM27, _ChkM28, _ChkM29, _ChkM30, _ChkM31,
 			_ChkM42, _ChkM43, _ChkM44, _ChkM45, _ChkM46, _ChkM47, _ChkM48, _ChkM49, _ChkM50,
 			_ChkM51, _ChkM52, _ChkM53, _ChkM54, _ChkM55, _ChkM56, _ChkM57, _ChkM58, _ChkM59, _ChkM60,
 			_ChkM62, _ChkM63, _ChkM64, _ChkM65, _ChkM66, _ChkM67, _ChkM68, _ChkM69, _ChkM70,
